@@ -1,0 +1,347 @@
+namespace FeatureCAM
+{
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.Guid("E42AF425-183A-408D-9F16-CC01A137E882")]
+    public class FMLinearPatternClass : IFMLinearPattern, FMLinearPattern, IFMFeature
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(3)]
+        public virtual extern void Select(
+          [global::System.Runtime.InteropServices.In] bool Selected,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object exclusive);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(5)]
+        public virtual extern bool IsPlanar(
+          [global::System.Runtime.InteropServices.Out] out double elevation,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object normal,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object ucs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(6)]
+        public virtual extern void Delete([global::System.Runtime.InteropServices.In] bool invalidate_toolpaths = true);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(9)]
+        public virtual extern void BoundingBox(
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double minX,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double minY,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double minZ,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double maxX,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double maxY,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double maxZ,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.DefaultParameterValue(tagFMCoordinateSpace.eCS_World)] tagFMCoordinateSpace coordinate_system,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object specified_ucs_or_setup);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1005)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+        public virtual extern void Edit();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1007)]
+        public virtual extern void SetAttribute(
+          [global::System.Runtime.InteropServices.In] tagFMAttributeId attr_id,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object sub_id,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional] bool reset,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object invalidate_toolpaths);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1008)]
+        public virtual extern void GetFeatureType(
+          [global::System.Runtime.InteropServices.Out] out tagFMFeatureType pFeatureType);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1009)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+        public virtual extern void GetLocation(
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double X,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double Y,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double Z);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1010)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+        public virtual extern void SetLocation(
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object X,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Y,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Z);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1011)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [global::System.Runtime.CompilerServices.SpecialName]
+        public virtual extern object get_AttributeStr(
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string attr_id);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1012)]
+        public virtual extern void SetAttributeStr(
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string attr_id,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional] bool reset,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object invalidate_toolpaths);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [global::System.Runtime.InteropServices.DispId(1014)]
+        [global::System.Runtime.CompilerServices.SpecialName]
+        public virtual extern object get_UserAttribute(
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string attr_id);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1015)]
+        public virtual extern void SetUserAttribute(
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string attr_id,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional] bool reset,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object invalidate_toolpaths);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1016)]
+        public virtual extern void GetFeatureLocation(
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out tagFMFeatureLocationType locationType,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double X,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double Y,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double Z,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double angle,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double radialLateralOffset,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double radialAngle,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double radialRadius,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double BAxisTiltAngle,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out bool relativePosition,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out bool flipAnchor);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1017)]
+        public virtual extern void SetFeatureLocation(
+          [global::System.Runtime.InteropServices.In] tagFMFeatureLocationType locationType,
+          [global::System.Runtime.InteropServices.In] double X,
+          [global::System.Runtime.InteropServices.In] double Y,
+          [global::System.Runtime.InteropServices.In] double Z,
+          [global::System.Runtime.InteropServices.In] double angle,
+          [global::System.Runtime.InteropServices.In] double radialLateralOffset,
+          [global::System.Runtime.InteropServices.In] double radialAngle,
+          [global::System.Runtime.InteropServices.In] double radialRadius,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.DefaultParameterValue(90.0)] double BAxisTiltAngle,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool relativePosition,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.DefaultParameterValue(false)] bool flipAnchor,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] out string error_message,
+          [global::System.Runtime.InteropServices.In] bool invalidate_toolpaths = true);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1018)]
+        public virtual extern int AFRBeforeCreateFlags(
+          [global::System.Runtime.InteropServices.In] bool remove = false);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(1019)]
+        public virtual extern void CopyPartLibraryAttributes(
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string part_library_name = "",
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string source_name = "",
+          [global::System.Runtime.InteropServices.In] bool feed_speed_overrides = false,
+          [global::System.Runtime.InteropServices.In] bool tool_overrides = false,
+          [global::System.Runtime.InteropServices.In] bool set_attributes = false,
+          [global::System.Runtime.InteropServices.In] bool all_attributes = false,
+          [global::System.Runtime.InteropServices.In] bool invalidate_toolpaths = true);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+        [global::System.Runtime.InteropServices.DispId(1020)]
+        public virtual extern object UserAttributeAll();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(2001)]
+        public virtual extern void SetObject(
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Feature,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] out string error_message,
+          [global::System.Runtime.InteropServices.In] bool invalidate_toolpaths = true);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(2003)]
+        public virtual extern void SetNumber(
+          [global::System.Runtime.InteropServices.In] int Number,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] out string error_message,
+          [global::System.Runtime.InteropServices.In] bool invalidate_toolpaths = true);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(2005)]
+        public virtual extern void SetAngle(
+          [global::System.Runtime.InteropServices.In] double angle,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] out string error_message,
+          [global::System.Runtime.InteropServices.In] bool invalidate_toolpaths = true);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(2007)]
+        public virtual extern void SetSpacing(
+          [global::System.Runtime.InteropServices.In] double Spacing,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] out string error_message,
+          [global::System.Runtime.InteropServices.In] bool invalidate_toolpaths = true);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(2009)]
+        public virtual extern void SetLocalOffset(
+          [global::System.Runtime.InteropServices.In] bool newVal,
+          [global::System.Runtime.InteropServices.In] bool invalidate_toolpaths = true);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(2010)]
+        public virtual extern void Collapse(
+          [global::System.Runtime.InteropServices.In] bool newVal);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IFMFeature.Select(
+          [global::System.Runtime.InteropServices.In] bool Selected,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object exclusive);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern bool IFMFeature.IsPlanar(
+          [global::System.Runtime.InteropServices.Out] out double elevation,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object normal,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object ucs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IFMFeature.Delete([global::System.Runtime.InteropServices.In] bool invalidate_toolpaths = true);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IFMFeature.BoundingBox(
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double minX,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double minY,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double minZ,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double maxX,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double maxY,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double maxZ,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.DefaultParameterValue(tagFMCoordinateSpace.eCS_World)] tagFMCoordinateSpace coordinate_system,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object specified_ucs_or_setup);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+        extern void IFMFeature.Edit();
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IFMFeature.SetAttribute(
+          [global::System.Runtime.InteropServices.In] tagFMAttributeId attr_id,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object sub_id,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional] bool reset,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object invalidate_toolpaths);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IFMFeature.GetFeatureType(
+          [global::System.Runtime.InteropServices.Out] out tagFMFeatureType pFeatureType);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+        extern void IFMFeature.GetLocation(
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double X,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double Y,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double Z);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
+        extern void IFMFeature.SetLocation(
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object X,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Y,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object Z);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IFMFeature.SetAttributeStr(
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string attr_id,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional] bool reset,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object invalidate_toolpaths);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IFMFeature.SetUserAttribute(
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string attr_id,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object newVal,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional] bool reset,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object invalidate_toolpaths);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IFMFeature.GetFeatureLocation(
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out tagFMFeatureLocationType locationType,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double X,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double Y,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double Z,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double angle,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double radialLateralOffset,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double radialAngle,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double radialRadius,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double BAxisTiltAngle,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out bool relativePosition,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out bool flipAnchor);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IFMFeature.SetFeatureLocation(
+          [global::System.Runtime.InteropServices.In] tagFMFeatureLocationType locationType,
+          [global::System.Runtime.InteropServices.In] double X,
+          [global::System.Runtime.InteropServices.In] double Y,
+          [global::System.Runtime.InteropServices.In] double Z,
+          [global::System.Runtime.InteropServices.In] double angle,
+          [global::System.Runtime.InteropServices.In] double radialLateralOffset,
+          [global::System.Runtime.InteropServices.In] double radialAngle,
+          [global::System.Runtime.InteropServices.In] double radialRadius,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.DefaultParameterValue(90.0)] double BAxisTiltAngle,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.DefaultParameterValue(true)] bool relativePosition,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.DefaultParameterValue(false)] bool flipAnchor,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] out string error_message,
+          [global::System.Runtime.InteropServices.In] bool invalidate_toolpaths = true);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern int IFMFeature.AFRBeforeCreateFlags(
+          [global::System.Runtime.InteropServices.In] bool remove = false);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        extern void IFMFeature.CopyPartLibraryAttributes(
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string part_library_name = "",
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string source_name = "",
+          [global::System.Runtime.InteropServices.In] bool feed_speed_overrides = false,
+          [global::System.Runtime.InteropServices.In] bool tool_overrides = false,
+          [global::System.Runtime.InteropServices.In] bool set_attributes = false,
+          [global::System.Runtime.InteropServices.In] bool all_attributes = false,
+          [global::System.Runtime.InteropServices.In] bool invalidate_toolpaths = true);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)]
+        extern object IFMFeature.UserAttributeAll();
+    }
+
+    [global::System.Runtime.InteropServices.ComImport()]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.Guid("9DE3DCE4-C295-4B81-9F21-EE7A4C841658")]
+    [global::System.Reflection.DefaultMember("Name")]
+    public class FMModelClass : IFMModel, FMModel
+    {
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(3)]
+        public virtual extern void Select(
+          [global::System.Runtime.InteropServices.In] bool Selected,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object exclusive);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(5)]
+        public virtual extern bool IsPlanar(
+          [global::System.Runtime.InteropServices.Out] out double elevation,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object normal,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object ucs);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(6)]
+        public virtual extern void Delete([global::System.Runtime.InteropServices.In] bool invalidate_toolpaths = true);
+
+        [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        [global::System.Runtime.InteropServices.DispId(9)]
+        public virtual extern void BoundingBox(
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double minX,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double minY,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double minZ,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double maxX,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double maxY,
+          [global::System.Runtime.InteropServices.Out, global::System.Runtime.InteropServices.Optional] out double maxZ,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.DefaultParameterValue(tagFMCoordinateSpace.eCS_World)] tagFMCoordinateSpace coordinate_system,
+          [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.Optional, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object specified_ucs_or_setup);
+    }
+}
