@@ -1,0 +1,9 @@
+namespace FeatureCAM
+{
+    using System.Runtime.InteropServices;
+
+    [ComImport, Guid("BF09DA4E-1869-4193-BFEE-CBCBB33834C5"), CoClass(typeof(FMSolidRevolveClass))]
+    public interface FMSolidRevolve : IFMSolidRevolve
+    {
+    }
+}
