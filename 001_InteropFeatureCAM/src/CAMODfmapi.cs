@@ -47,6 +47,7 @@ namespace FeatureCAM
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(15)]
         public virtual extern void SetSingleBlockInfo([In] int xRepeats, [In] int yRepeats, [In] double xSpacing, [In] double ySpacing, [In] bool retract, [In] bool nested, [In] double xShift, [In] double yShift, [In] double xOffset, [In] double yOffset, [In] double zOffset, [In] double stockLength, [In] double stockWidth, [In] double stockHeight, [In] bool invalidate_toolpaths = true);
+        public virtual extern string FixtureID { [DispId(4)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
     [Guid("2D254FC8-0CC5-4960-AE91-86BCB6F06723")]
@@ -68,6 +69,7 @@ namespace FeatureCAM
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Add([In][MarshalAs(UnmanagedType.BStr)] string PartName, [In][MarshalAs(UnmanagedType.BStr)] string SetupName, [Optional][In][MarshalAs(UnmanagedType.BStr)] string startFixtureId, [Optional, DefaultParameterValue(999888777.0)][In] double X, [Optional, DefaultParameterValue(999888777.0)][In] double Y, [Optional, DefaultParameterValue(999888777.0)][In] double Z, [Optional, DefaultParameterValue(1)][In] int xRepeats, [Optional, DefaultParameterValue(1)][In] int yRepeats, [Optional, DefaultParameterValue(999888777.0)][In] double xSpacing, [Optional, DefaultParameterValue(999888777.0)][In] double ySpacing, [Optional, DefaultParameterValue(tagFMMFBlockType.eMFBT_IndividualBlocks)][In] tagFMMFBlockType blockType, [Optional, DefaultParameterValue(false)][In] bool retract, [Optional, DefaultParameterValue(false)][In] bool nested, [Optional, DefaultParameterValue(999888777.0)][In] double xStockOffset, [Optional, DefaultParameterValue(999888777.0)][In] double yStockOffset, [Optional, DefaultParameterValue(999888777.0)][In] double zStockOffset, [Optional, DefaultParameterValue(999888777.0)][In] double stockLen, [Optional, DefaultParameterValue(999888777.0)][In] double stockWidth, [Optional, DefaultParameterValue(999888777.0)][In] double stockHeight, [Optional, DefaultParameterValue(999888777.0)][In] double nestedXShift, [Optional, DefaultParameterValue(999888777.0)][In] double nestedYShift_);
+        public virtual extern int Count { [DispId(1)] get; }
     }
     [ComImport]
     [Guid("0229980E-359F-49D0-9173-3D9B08358042")]
@@ -273,5 +275,12 @@ namespace FeatureCAM
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern bool SaveAs32Bit([In][MarshalAs(UnmanagedType.BStr)] string path);
+        public virtual extern Application Application { [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern FMOperations Operations { [DispId(0x18)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern bool ToolpathsAreValid { [DispId(0x23)] get; }
+        public virtual extern FMResultsWnd ResultsWindow { [DispId(0x2a)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern FMStock Stock { [DispId(0x3fa)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern MFSetups Setups { [DispId(0x3e8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        extern FMSetups IMFGDocument.Setups { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

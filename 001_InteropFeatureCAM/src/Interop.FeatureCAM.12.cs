@@ -366,6 +366,7 @@ namespace FeatureCAM
         /// <param name="newVal">Collapses the object if true; otherwise expands if false.</param>
         [DispId(2010)]
         void Collapse([In] bool newVal);
+        IFMFeature Object { [DispId(2002)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     /// <summary>

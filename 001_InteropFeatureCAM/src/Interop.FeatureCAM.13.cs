@@ -46,6 +46,12 @@ namespace FeatureCAM
         [DispId(0x23), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string ShowBoundaryCurve();
+        string Name { [DispId(0)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        IFMTool Tool { [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        double Feed { [DispId(3)] get; }
+        IFMFeature Feature { [DispId(5)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [IndexerName("Attribute")] object this[[In] tagFMAttributeId attr_id, [Optional, MarshalAs(UnmanagedType.Struct), In] object sub_id] { [DispId(9)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        string FeatureName { [DispId(0x10)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
     [DefaultMember("Item"), Guid("B3DAF35A-8B1B-4137-B7C9-7096DADC83C0"), ComImport, TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -57,6 +63,7 @@ namespace FeatureCAM
         [DispId(-4), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef=typeof(EnumeratorToEnumVariantMarshaler))]
         new IEnumerator GetEnumerator();
+        int Count { [DispId(1)] get; }
     }
 
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), Guid("543EA7AC-6B7A-4F85-A9D1-5DF353E0B44A"), ComImport]

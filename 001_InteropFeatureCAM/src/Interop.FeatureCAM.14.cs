@@ -67,6 +67,7 @@ namespace FeatureCAM{
 		void SetLocalOffset([In] bool newVal, [In] bool invalidate_toolpaths = true);
 		[DispId(2014)]
 		void Collapse([In] bool newVal);
+		IFMFeature Object { [DispId(2002)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 
 	[ComImport()]

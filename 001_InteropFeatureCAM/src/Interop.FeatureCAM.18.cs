@@ -79,6 +79,12 @@ namespace FeatureCAM
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x38), MethodImpl(MethodImplOptions.InternalCall)]
         object UserAttributeAll();
+        Application Application { [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        FMOperations Operations { [DispId(0x18)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        bool ToolpathsAreValid { [DispId(0x23)] get; }
+        FMResultsWnd ResultsWindow { [DispId(0x2a)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        FMStock Stock { [DispId(0x3fa)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        FMSetups Setups { [DispId(0x3ef)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 
     [ComImport, Guid("287B3BE9-9E59-4297-822F-577B2B2CE161"), DefaultMember("Name"), TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FNonExtensible)]

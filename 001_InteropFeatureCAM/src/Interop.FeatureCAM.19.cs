@@ -124,6 +124,7 @@ namespace FeatureCAM
                 [DispId(15)]
                 void SetSingleBlockInfo([In] int xRepeats, [In] int yRepeats, [In] double xSpacing, [In] double ySpacing, [In] bool retract, [In] bool nested, [In] double xShift, [In] double yShift, [In] double xOffset, [In] double yOffset, [In] double zOffset, [In] double stockLength, [In] double stockWidth, [In] double stockHeight, [In, Optional, DefaultParameterValue(true)] bool invalidate_toolpaths);
         #endregion
+        string FixtureID { [DispId(4)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 
     [ComImport, Guid("E09A68FA-B6E1-4125-950C-94734EB47D81"), DefaultMember("Item"), InterfaceType(ComInterfaceType.InterfaceIsDual), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
@@ -139,5 +140,6 @@ namespace FeatureCAM
                 [DispId(2)]
                 void Add([In, MarshalAs(UnmanagedType.BStr)] string PartName, [In, MarshalAs(UnmanagedType.BStr)] string SetupName, [In, Optional, MarshalAs(UnmanagedType.BStr)] string startFixtureId, [In, Optional, DefaultParameterValue(9.99888777E+08)] double X, [In, Optional, DefaultParameterValue(9.99888777E+08)] double Y, [In, Optional, DefaultParameterValue(9.99888777E+08)] double Z, [In, Optional, DefaultParameterValue(1)] int xRepeats, [In, Optional, DefaultParameterValue(1)] int yRepeats, [In, Optional, DefaultParameterValue(9.99888777E+08)] double xSpacing, [In, Optional, DefaultParameterValue(9.99888777E+08)] double ySpacing, [In, Optional, DefaultParameterValue(tagFMMFBlockType.eMFBT_IndividualBlocks)] tagFMMFBlockType blockType, [In, Optional, DefaultParameterValue(false)] bool retract, [In, Optional, DefaultParameterValue(false)] bool nested, [In, Optional, DefaultParameterValue(9.99888777E+08)] double xStockOffset, [In, Optional, DefaultParameterValue(9.99888777E+08)] double yStockOffset, [In, Optional, DefaultParameterValue(9.99888777E+08)] double zStockOffset, [In, Optional, DefaultParameterValue(9.99888777E+08)] double stockLen, [In, Optional, DefaultParameterValue(9.99888777E+08)] double stockWidth, [In, Optional, DefaultParameterValue(9.99888777E+08)] double stockHeight, [In, Optional, DefaultParameterValue(9.99888777E+08)] double nestedXShift, [In, Optional, DefaultParameterValue(9.99888777E+08)] double nestedYShift_);
         #endregion
+        int Count { [DispId(1)] get; }
     }
 }

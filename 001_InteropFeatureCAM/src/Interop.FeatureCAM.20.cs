@@ -148,6 +148,12 @@ namespace FeatureCAM {
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         [System.Runtime.InteropServices.DispIdAttribute(56)]
         public virtual extern object UserAttributeAll();
+        public virtual extern Application Application { [global::System.Runtime.InteropServices.DispId(1)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        public virtual extern FMOperations Operations { [global::System.Runtime.InteropServices.DispId(0x18)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        public virtual extern bool ToolpathsAreValid { [global::System.Runtime.InteropServices.DispId(0x23)] get; }
+        public virtual extern FMResultsWnd ResultsWindow { [global::System.Runtime.InteropServices.DispId(0x2a)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        public virtual extern FMStock Stock { [global::System.Runtime.InteropServices.DispId(0x3fa)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        public virtual extern FMSetups Setups { [global::System.Runtime.InteropServices.DispId(0x3ef)] [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
     }
 
     [System.Runtime.InteropServices.ComImport()]

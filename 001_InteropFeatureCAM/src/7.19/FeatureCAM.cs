@@ -209,5 +209,11 @@ namespace FeatureCAM {
         [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         extern string FeatureCAM.IFMOperation.ShowBoundaryCurve();
+        public virtual extern string Name { [DispId(0)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern IFMTool Tool { [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern double Feed { [DispId(3)] get; }
+        public virtual extern IFMFeature Feature { [DispId(5)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [System.Runtime.CompilerServices.IndexerName("Attribute")] public virtual extern object this[[In] tagFMAttributeId attr_id, [Optional, MarshalAs(UnmanagedType.Struct), In] object sub_id] { [DispId(9)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        public virtual extern string FeatureName { [DispId(0x10)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }

@@ -353,6 +353,13 @@ namespace FeatureCAM {
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.Struct)]
         extern object IMFGDocument.UserAttributeAll();
+        public virtual extern Application Application { [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern FMOperations Operations { [DispId(0x18)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern bool ToolpathsAreValid { [DispId(0x23)] get; }
+        public virtual extern FMResultsWnd ResultsWindow { [DispId(0x2a)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern FMStock Stock { [DispId(0x3fa)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern MFSetups Setups { [DispId(0x3e8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        extern FMSetups IMFGDocument.Setups { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }
 

@@ -54,5 +54,6 @@ namespace FeatureCAM
         void RemoveFeature([In, MarshalAs(UnmanagedType.BStr)] string feature_name, [MarshalAs(UnmanagedType.BStr), Optional] out string error_message, [In] bool invalidate_toolpaths = true);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x7d5)]
         void Collapse([In] bool newVal);
+        FMFeatures Features { [DispId(0x7d1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

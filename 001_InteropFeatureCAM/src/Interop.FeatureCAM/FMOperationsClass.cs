@@ -18,5 +18,6 @@ namespace FeatureCAM
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
         public virtual extern IEnumerator GetEnumerator();
+        public virtual extern int Count { [DispId(1)] get; }
     }
 }

@@ -188,5 +188,6 @@ namespace FeatureCAM
         [TypeLibFunc(((short)(64)))]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         bool SaveAs32Bit([In()] [MarshalAs(UnmanagedType.BStr)] string path);
+        new MFSetups Setups { [DispId(0x3e8)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

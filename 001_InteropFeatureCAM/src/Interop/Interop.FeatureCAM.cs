@@ -100,6 +100,10 @@ namespace FeatureCAM
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         extern void IFMModel.BoundingBox([Optional, Out] out double minX, [Optional, Out] out double minY, [Optional, Out] out double minZ, [Optional, Out] out double maxX, [Optional, Out] out double maxY, [Optional, Out] out double maxZ, [In, Optional, DefaultParameterValue(tagFMCoordinateSpace.eCS_World)] tagFMCoordinateSpace coordinate_system, [Optional, In, MarshalAs(UnmanagedType.Struct)] object specified_ucs_or_setup);
+        public virtual extern tagFMStockType Type { [DispId(0x3e9)] get; }
+        public virtual extern tagFMIndexType IndexType { [DispId(1006)] get; [DispId(1006)] [param: In] set; }
+        public virtual extern string TouchOffSetup { [DispId(0x3f7)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x3f7)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        public virtual extern double AxisRotationalOffset { [DispId(0x3fa)] get; [DispId(0x3fa)] [param: In] set; }
     }
 
     [ComImport]
@@ -184,5 +188,11 @@ namespace FeatureCAM
         [DispId(1020)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object UserAttributeAll();
+        public virtual extern string Name { [DispId(0)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        public virtual extern bool Enabled { [DispId(0x3e9)] get; [DispId(0x3e9)] [param: In] set; }
+        public virtual extern FMOperations Operations { [DispId(0x3ea)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern FMSetup Setup { [DispId(0x3ec)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [IndexerName("Attribute")] public virtual extern object this[[In] tagFMAttributeId attr_id, [In, MarshalAs(UnmanagedType.Struct), Optional] object sub_id] { [DispId(0x3ee)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        public virtual extern IMFGDocument Document { [DispId(0x3f5)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

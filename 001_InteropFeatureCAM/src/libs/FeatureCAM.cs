@@ -36,6 +36,9 @@ namespace FeatureCAM
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x19)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object UserAttributeAll();
+        public virtual extern tagFMSetupType Type { [DispId(1)] get; }
+        public virtual extern FMUcs ucs { [DispId(2)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern tagFM5AxisPos Alt5AxisPos { [DispId(3)] get; [DispId(3)] [param: In] set; }
     }
 
     [ComImport, ClassInterface(ClassInterfaceType.None), Guid("10CE2D39-7366-425D-9691-CF74AB65A73D"), DefaultMember("Item")]
@@ -47,5 +50,6 @@ namespace FeatureCAM
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
+        public virtual extern int Count { [DispId(1)] get; }
     }
 }

@@ -239,6 +239,7 @@ namespace FeatureCAM {
                          [System.Runtime.InteropServices.InAttribute()] FeatureCAM.tagFMPointListSortType sortType, 
                          [System.Runtime.InteropServices.InAttribute()] double tol = 9.999999747378752E-05, 
                          [System.Runtime.InteropServices.InAttribute()] bool invalidate_toolpaths = true);
+        IFMFeature Object { [DispId(2002)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]

@@ -13,5 +13,6 @@ namespace FeatureCAM
         void SelectLine([In] int lineNumber);
         [DispId(12)]
         void UpdatedNCCode([In, MarshalAs(UnmanagedType.BStr)] string filename, [In] bool allSetups);
+        tagFMSubWindowType Active { [DispId(1)] get; }
     }
 }

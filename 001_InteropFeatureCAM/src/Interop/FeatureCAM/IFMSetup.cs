@@ -34,5 +34,8 @@ namespace FeatureCAM
         [return: MarshalAs(UnmanagedType.Struct)]
         [DispId(0x19)]
         object UserAttributeAll();
+        tagFMSetupType Type { [DispId(1)] get; }
+        FMUcs ucs { [DispId(2)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        tagFM5AxisPos Alt5AxisPos { [DispId(3)] get; [DispId(3)] [param: In] set; }
     }
 }

@@ -289,5 +289,7 @@ namespace FeatureCAM {
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(150)]
         void RunDllEntryPoint([In, MarshalAs(UnmanagedType.BStr)] string entry_point_name);
+        IMFGDocument ActiveDocument { [DispId(7)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        FMCmdBars CommandBars { [DispId(29)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -531,5 +531,12 @@ namespace FeatureCAM
 		[return: MarshalAs(UnmanagedType.Struct)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		extern object IMFGDocument.UserAttributeAll();
+		public virtual extern Application Application { [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		public virtual extern FMOperations Operations { [DispId(0x18)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		public virtual extern bool ToolpathsAreValid { [DispId(0x23)] get; }
+		public virtual extern FMResultsWnd ResultsWindow { [DispId(0x2a)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		public virtual extern FMStock Stock { [DispId(0x3fa)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		public virtual extern FMFeatures Features { [DispId(0x3ea)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+		public virtual extern FMSetups Setups { [DispId(0x3ef)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 	}
 }

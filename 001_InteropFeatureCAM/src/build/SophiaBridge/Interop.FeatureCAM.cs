@@ -86,6 +86,10 @@ public interface IFMStock : IFMModel
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1039)]
     void GetAxisLimits([Optional] out tagFMIndexLimitType Type, [Optional] out double min1, [Optional] out double max1, [Optional] out double min2, [Optional] out double max2);
+    tagFMStockType Type { [DispId(0x3e9)] get; }
+    tagFMIndexType IndexType { [DispId(1006)] get; [DispId(1006)] [param: In] set; }
+    string TouchOffSetup { [DispId(0x3f7)] [return: MarshalAs(UnmanagedType.BStr)] get; [DispId(0x3f7)] [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+    double AxisRotationalOffset { [DispId(0x3fa)] get; [DispId(0x3fa)] [param: In] set; }
 }
 
 [ComImport]

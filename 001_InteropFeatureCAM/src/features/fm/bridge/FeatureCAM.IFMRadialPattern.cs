@@ -90,5 +90,6 @@ namespace FeatureCAM
 
         [DispId(2014)]
         void Collapse([In] bool newVal);
+        IFMFeature Object { [DispId(2002)] [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

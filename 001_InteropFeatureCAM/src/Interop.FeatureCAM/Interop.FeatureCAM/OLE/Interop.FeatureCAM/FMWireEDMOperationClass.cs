@@ -79,5 +79,11 @@ namespace FeatureCAM
         [return: MarshalAs(UnmanagedType.BStr)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern string IFMOperation.ShowBoundaryCurve();
+        public virtual extern string Name { [DispId(0)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern IFMTool Tool { [DispId(1)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern double Feed { [DispId(3)] get; }
+        public virtual extern IFMFeature Feature { [DispId(5)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [IndexerName("Attribute")] public virtual extern object this[[In] tagFMAttributeId attr_id, [Optional, MarshalAs(UnmanagedType.Struct), In] object sub_id] { [DispId(9)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        public virtual extern string FeatureName { [DispId(0x10)] [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }
