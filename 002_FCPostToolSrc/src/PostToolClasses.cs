@@ -145,6 +145,35 @@ namespace FCPostTool
             return TSBackup;
         }
 
+        //method to keep the data of one post processor in a user attribute of the active document, named after the post processor
+        public static void saveConfigurationToUserAttribute(PostToolData postToolData, String XMLFileFullPath, FeatureCAM.Application app)
+        {
+            PostVariable[] oldvars = removeTSquery(postToolData);
+            StringWriter writer = new StringWriter();
+            XmlSerializer ser = new XmlSerializer(typeof(PostToolData));
+            ser.Serialize(writer, postToolData);
+            if (postToolData.genSettings.TombStoneResetMenu)
+            {
+                postToolData.PostVariableList = oldvars;
+            }
+            app.ActiveDocument.SetUserAttribute(Path.GetFileNameWithoutExtension(XMLFileFullPath), writer.ToString(), false);
+        }
+
+        //method to read the data of one post processor from the user attribute of the active document, null if it holds none or it can't be read
+        public static PostToolData readConfigurationsFromUserAttribute(String XMLFileFullPath, FeatureCAM.Application app)
+        {
+            try
+            {
+                string attribute = (string)app.ActiveDocument.get_UserAttribute(Path.GetFileNameWithoutExtension(XMLFileFullPath));
+                XmlSerializer xmlSerializer = new XmlSerializer(typeof(PostToolData));
+                return (PostToolData)xmlSerializer.Deserialize(new StringReader(attribute));
+            }
+            catch (Exception)
+            {
+                return null;
+            }
+        }
+
         public static PostToolData readConfigurations(String XMLFileFullPath) //method for de-Serialization of the xml data
         {
             XmlReaderSettings settings = new XmlReaderSettings();

@@ -74,6 +74,15 @@ namespace FCPostTool
         {
         }
 
+        internal static void Start(Application app, FMAddIn AddIn)
+        {
+            addCtrlButtons(app);
+            app.PostNCCreate += app_PostNCCreate;
+            app.DocumentActivate2 += FCApp_DocumentActivate2;
+            app.DocumentOpen2 += FCApp_DocumentOpen2;
+            app.DocumentDeactivate2 += FCApp_DocumentDeactivate2;
+        }
+
         internal static void DisConnect(Application app, FMAddIn AddIn)
         {
             removeCtrlButtons(app);
@@ -638,7 +647,7 @@ namespace FCPostTool
                         // then write in all setup of this document
                         foreach (FMSetup iSetup in Doc.Setups)
                         {
-                            iSetup.Alt5AxisPos = isTeiletraining? tagFM5AxisPos.eAXP_Alt5AxisPosOn: tagFM5AxisPos.eAXP_Alt5AxisPosOff;
+                            iSetup.Alt5AxisPos = isTeiletraining? tagFM5AxisPos.e5AP_Alternate: tagFM5AxisPos.e5AP_Standard;
                         }
                     }
                 }
@@ -993,7 +1002,7 @@ namespace FCPostTool
             {
                 string justFileName = Path.GetFileNameWithoutExtension(nameNevFilePath);
                 //
-                string xmlDataFullFileName = Path.GetDirectoryName(nameNevFilePath) + @"\" + justFileName + ".xml";
+                string xmlDataFullFileName = Path.Combine(Path.GetDirectoryName(nameNevFilePath), justFileName + ".xml");
                 return xmlDataFullFileName;
             }
         }

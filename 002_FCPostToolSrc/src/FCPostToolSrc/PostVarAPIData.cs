@@ -327,7 +327,7 @@ namespace FCPostTool
             {
                 for (int i = 1; i <= 99; i++)
                 {
-                    string pwVal = op[FeatureCAM.tagFMAttributeId.eAID_PostPword, i];
+                    string pwVal = (string)op[FeatureCAM.tagFMAttributeId.eAID_PostPword, i];
                     if (!Object.Equals(pwVal, null))
                     {
                         if (pwVal.Length != 0)

@@ -144,10 +144,10 @@ namespace FCPostTool
                     //initialize combobox
                     SlctnPostVar spv = (SlctnPostVar)PVar;
                     ComboBox comboBoxRow = new ComboBox();
-                    foreach (String s in spv.ChoicesStrings)
+                    foreach (String choice in spv.ChoicesStrings)
                     {
-                        comboBoxRow.Items.Add(s);
-                        float newWidth = g2.MeasureString(s, proto_lbl.Font).Width;
+                        comboBoxRow.Items.Add(choice);
+                        float newWidth = g2.MeasureString(choice, proto_lbl.Font).Width;
                         if (textBoxWidthMin < newWidth)
                         {
                             textBoxWidthMin = newWidth + 35;
@@ -276,6 +276,20 @@ namespace FCPostTool
             PostVarAPIData.ClearAllPWords(app);
             MessageBox.Show("Alle P-Variablen auf den Operationen sind zurückgesetzt");
             this.Close();
+        }
+
+        void FrmSetData_Click(object sender, EventArgs e)
+        {
+            // lists the post processors whose PVars are saved in the user attributes of the document
+            String postNames = "";
+            foreach (object attrName in (System.Collections.IEnumerable)app.ActiveDocument.UserAttributeAll())
+            {
+                if (PostToolDataHandler.readConfigurationsFromUserAttribute(attrName + ".xml", app) != null)
+                {
+                    postNames += attrName + System.Environment.NewLine;
+                }
+            }
+            MessageBox.Show(postNames, "Postprozessoren mit gespeicherten P-Vars");
         }
 
         void savePVarsOnDocMBox_Click(object sender, EventArgs e)
