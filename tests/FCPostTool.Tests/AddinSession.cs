@@ -87,17 +87,12 @@ namespace FCPostTool.Tests
         // post word n of an operation, null when unset
         public string PostWord(string operation, int n)
         {
-            return FeatureCAM.StandIn.PostWord.Get(Doc.FeatureList.SelectMany(Operations).Single(op => op.Name == operation).PostWords, n);
+            return FeatureCAM.StandIn.PostWord.Get(AllOperations().Single(op => op.Name == operation).PostWords, n);
         }
 
         public IEnumerable<Operation> AllOperations()
         {
-            return Doc.FeatureList.SelectMany(Operations);
-        }
-
-        private static IEnumerable<Operation> Operations(Feature feature)
-        {
-            return feature.OperationList.Concat(feature.FeatureList.SelectMany(Operations));
+            return Doc.Operations.Cast<Operation>();
         }
 
         public static void Click(Form form, string buttonText)
