@@ -102,9 +102,6 @@ namespace FCPostTool
     {
         public static void saveConfiguration(PostToolData postToolData, String XMLFileFullPath)
         {
-            //remove tsbuilder before save
-            PostVariable[] oldvars = removeTSquery(postToolData); 
-
             //Standard way of Serialization Settings
             XmlWriterSettings settings = new XmlWriterSettings();
             settings.Indent = true;
@@ -115,6 +112,15 @@ namespace FCPostTool
 
             //create an Writer-Object
             XmlWriter writer = XmlWriter.Create(XMLFileFullPath, settings);
+            saveConfiguration(postToolData, writer);
+        }
+
+        //serialize the postToolData to the writer without the tombstone menu option, and close the writer
+        private static void saveConfiguration(PostToolData postToolData, XmlWriter writer)
+        {
+            //remove tsbuilder before save
+            PostVariable[] oldvars = removeTSquery(postToolData); 
+
             //create a Serializer-Object
             XmlSerializer ser = new XmlSerializer(typeof(PostToolData));
             //serialize the postToolData object with above created Serializer-Object to the above created Writer-Objects output of the file via above created Settings
@@ -148,15 +154,9 @@ namespace FCPostTool
         //method to keep the data of one post processor in a user attribute of the active document, named after the post processor
         public static void saveConfigurationToUserAttribute(PostToolData postToolData, String XMLFileFullPath, FeatureCAM.Application app)
         {
-            PostVariable[] oldvars = removeTSquery(postToolData);
-            StringWriter writer = new StringWriter();
-            XmlSerializer ser = new XmlSerializer(typeof(PostToolData));
-            ser.Serialize(writer, postToolData);
-            if (postToolData.genSettings.TombStoneResetMenu)
-            {
-                postToolData.PostVariableList = oldvars;
-            }
-            app.ActiveDocument.SetUserAttribute(Path.GetFileNameWithoutExtension(XMLFileFullPath), writer.ToString(), false);
+            StringBuilder xml = new StringBuilder();
+            saveConfiguration(postToolData, XmlWriter.Create(xml));
+            app.ActiveDocument.SetUserAttribute(Path.GetFileNameWithoutExtension(XMLFileFullPath), xml.ToString(), false);
         }
 
         //method to read the data of one post processor from the user attribute of the active document, null if it holds none or it can't be read
