@@ -742,6 +742,7 @@ namespace FCPostTool
                 // Dialog settings OK continue
             {
                 ptd = frmSetData.getFrmData();
+                frmSetData.Dispose();
                 if (ptd.genSettings.TombStoneResetMenu)
                 {
                     ptd.genSettings.TSResetMenuSlctIndx = ((SlctnPostVar)(ptd.PostVariableList[ptd.PostVariableList.Length - 1])).SelectedStringIndex;
@@ -778,6 +779,10 @@ namespace FCPostTool
                         throw ex;
                     }
                 }
+            }
+            else
+            {
+                frmSetData.Dispose();
             }
         }
 
