@@ -22,7 +22,6 @@ namespace FCPostTool.Tests
         public readonly List<string> Shown = new List<string>();
 
         private readonly Queue<Action<Form>> answers = new Queue<Action<Form>>();
-        private readonly List<Form> forms = new List<Form>();
         private readonly Timer timer = new Timer { Interval = 50 };
 
         public AddinSession(string part, PostToolData settings = null)
@@ -115,7 +114,6 @@ namespace FCPostTool.Tests
                     continue;
                 }
                 form.Tag = "answered";
-                forms.Add(form);
                 FieldInfo text = form.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
                 Shown.Add(form.Text + ": " + (text == null ? "" : text.GetValue(form)));
                 if (answers.Count > 0)
@@ -132,8 +130,6 @@ namespace FCPostTool.Tests
         public void Dispose()
         {
             timer.Dispose();
-            // disposed here, not by the finalizer on another thread
-            forms.ForEach(form => form.Dispose());
             Directory.Delete(Folder, true);
         }
     }

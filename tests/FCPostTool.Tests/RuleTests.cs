@@ -186,6 +186,27 @@ namespace FCPostTool.Tests
         }
 
         [Fact]
+        public void An_integer_field_refuses_a_letter_and_the_number_typed_then_is_saved()
+        {
+            using (AddinSession s = new AddinSession("milling.xml", TestSettings.Default()))
+            {
+                // the refusal comes in a message box of the dialog's own: it is closed once this answer is given
+                s.Answer(form => form.BeginInvoke((Action)(() =>
+                {
+                    TextBox box = AddinSession.AllControls(form).OfType<TextBox>().Single(b => b.Text == "1000");
+                    box.Text = "x";
+                    form.ValidateChildren();
+                    box.Text = "4711";
+                    AddinSession.Click(form, "OK");
+                })));
+                s.AddIn.Configure();
+
+                Assert.Equal(": Die Eingabe muss eine ganze Zahl sein.", s.Shown[1]);
+                Assert.Equal(4711, ((IntPostVar)s.ReadSettings().PostVariableList[0]).PVar);
+            }
+        }
+
+        [Fact]
         public void The_settings_dialog_lists_the_post_processors_whose_post_variables_the_document_holds()
         {
             using (AddinSession s = new AddinSession("milling.xml", TestSettings.Default()))
