@@ -105,7 +105,8 @@ namespace FCPostTool
         private static void WriteVariablesToOperation(double Xx, double Xy, double Xz, double Yx, double Yy, double Yz, double Zx, double Zy, double Zz, double Px, double Py, double Pz, double Sx, double Sy, double Sz, double stockX1, double stockX2, double stockY1, double stockY2, double stockZ1, double stockZ2, double AngA, double AngB, double AngC, double zRl, FeatureCAM.IFMOperation op)
         {
             double f = (double)op.Feed;
-            string opSeq = op.Name.Substring(op.Name.IndexOf("[") + 1, op.Name.IndexOf("]") - op.Name.IndexOf("[") - 1);
+            int openIdx = op.Name.IndexOf("["), closeIdx = op.Name.IndexOf("]");
+            string opSeq = (closeIdx > openIdx) ? op.Name.Substring(openIdx + 1, closeIdx - openIdx - 1) : "";
             int intOpSeq;
             intOpSeq = (int.TryParse(opSeq, out intOpSeq)) ? intOpSeq : 0;
 
