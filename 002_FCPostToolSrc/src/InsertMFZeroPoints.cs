@@ -87,17 +87,17 @@ namespace FCPostTool
                 PostToolControl.getPVarValueAndNr(currParam, out paramVal, out paramNr);
                 if (paramNr == 40)
                 {
-                    if (!Double.TryParse(paramVal, out xAdd)) //this will set the value to zero if res == false else the value is already written
+                    if (!Double.TryParse(paramVal, FrmSetData.getMyDblNumberStyles(), FrmSetData.getMyDblNumberFormatInfo(), out xAdd)) //this will set the value to zero if res == false else the value is already written
                     { xAdd = 0; }
                 }
                 else if (paramNr == 41)
                 {
-                    if (!Double.TryParse(paramVal, out yAdd))
+                    if (!Double.TryParse(paramVal, FrmSetData.getMyDblNumberStyles(), FrmSetData.getMyDblNumberFormatInfo(), out yAdd))
                     { yAdd = 0; }
                 }
                 else if (paramNr == 42)
                 {
-                    if (!Double.TryParse(paramVal, out zAdd))
+                    if (!Double.TryParse(paramVal, FrmSetData.getMyDblNumberStyles(), FrmSetData.getMyDblNumberFormatInfo(), out zAdd))
                     { zAdd = 0; }
                 }
             }
@@ -149,7 +149,7 @@ namespace FCPostTool
             string toAdd = codeLine.Substring(beginIndex, indx - beginIndex);
             codeLine = codeLine.Remove(beginIndex, afterMarker + toAdd.Length);
             double newValue = addToShift + values[toAdd][arrayIndex];
-            codeLine = codeLine.Insert(beginIndex, newValue.ToString("0.0##")); //NC-Code
+            codeLine = codeLine.Insert(beginIndex, newValue.ToString("0.0##", System.Globalization.CultureInfo.InvariantCulture)); //NC-Code
             #endregion
             return codeLine;
         }
