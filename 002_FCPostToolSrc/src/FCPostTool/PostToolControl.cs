@@ -672,7 +672,7 @@ namespace FCPostTool
             else if (ptv is DblPostVar)
             {
                 DblPostVar pstPVar = (DblPostVar)ptv;
-                value = pstPVar.PVar.ToString();
+                value = pstPVar.PVar.ToString(FrmSetData.getMyDblNumberFormatInfo());
             }
             else if (ptv is StrPostVar)
             {
