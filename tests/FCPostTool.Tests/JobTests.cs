@@ -1,6 +1,8 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -62,14 +64,26 @@ namespace FCPostTool.Tests
             }
         }
 
-        [Fact]
-        public void FeatureCAMs_post_of_a_multi_fixture_part_inserts_the_fixture_zero_points_and_the_shift()
+        // the NC code has a decimal point also where the user's culture writes a decimal comma
+        [Theory]
+        [InlineData("")]
+        [InlineData("de-DE")]
+        public void FeatureCAMs_post_of_a_multi_fixture_part_inserts_the_fixture_zero_points_and_the_shift(string culture)
         {
-            using (AddinSession s = new AddinSession("multifixture.xml", TestSettings.Default()))
+            CultureInfo before = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+            try
             {
-                s.Post();
+                using (AddinSession s = new AddinSession("multifixture.xml", TestSettings.Default()))
+                {
+                    s.Post();
 
-                Assert.Equal(new[] { "%", "G10 L2 P1 X100.5 Y50.0 Z-1.0", "G10 L2 P2 X300.5 Y50.0 Z9.0", "M30", "%" }, File.ReadAllLines(s.NCFile));
+                    Assert.Equal(new[] { "%", "G10 L2 P1 X100.5 Y50.0 Z-1.0", "G10 L2 P2 X300.5 Y50.0 Z9.0", "M30", "%" }, File.ReadAllLines(s.NCFile));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = before;
             }
         }
 
