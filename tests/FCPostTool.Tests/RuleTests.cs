@@ -147,6 +147,19 @@ namespace FCPostTool.Tests
             }
         }
 
+        [Fact]
+        public void An_operation_name_without_a_number_in_brackets_gets_its_API_post_words_too()
+        {
+            using (AddinSession s = new AddinSession("milling.xml", TestSettings.Default()))
+            {
+                s.AllOperations().First().Name = "Schruppen";
+                s.AddIn.ShowNCCode();
+
+                Assert.Empty(s.Shown);
+                Assert.Equal("450", s.PostWord("Schruppen", 87));
+            }
+        }
+
         [Theory]
         [InlineData("BLOCKMOVE_STARTA\nG1 X1\nBLOCKMOVE_STARTB\nG1 X2\nBLOCKMOVE_ENDB\n", "Found a second block start")]
         [InlineData("BLOCKMOVE_STARTA\nG1 X1\nBLOCKMOVE_ENDB\nM30\n", "No corresponding BLOCKMOVE_ENDA")]
