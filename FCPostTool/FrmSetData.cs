@@ -209,7 +209,7 @@ namespace FCPostTool
                 ContextMenu cmen = new ContextMenu(new MenuItem[] { new MenuItem("PVars zum Speichern auf Datei Wählen"), new MenuItem("Alle PVars im Dokument zurücksetzten?"), new MenuItem("Liste von Postprozessoren mit Gespeicherten P-Vars") });
                 cmen.MenuItems[0].Click += savePVarsOnDocMBox_Click;
                 cmen.MenuItems[1].Click += resetAllPVars_Click;
-                cmen.MenuItems[2].Click += FrmSetData_Click;
+                cmen.MenuItems[2].Click += listPostsWithSavedPVars_Click;
 
                 // create base layout table
                 Label scriptLabel = new Label();
@@ -278,7 +278,7 @@ namespace FCPostTool
             this.Close();
         }
 
-        void FrmSetData_Click(object sender, EventArgs e)
+        void listPostsWithSavedPVars_Click(object sender, EventArgs e)
         {
             // lists the post processors whose PVars are saved in the user attributes of the document
             String postNames = "";
