@@ -51,7 +51,7 @@ namespace FCPostTool
             int index = 0;
             while (index <= (BtnAndSubName.Length - 1))
             {
-                app.CommandBars.DeleteButton("Utilities", BtnPictName[index]);
+                app.CommandBars.DeleteButton(CmdBarname, BtnPictName[index]);
                 index++;
             }
         }
