@@ -149,7 +149,7 @@ namespace FCPostTool
             string toAdd = codeLine.Substring(beginIndex, indx - beginIndex);
             codeLine = codeLine.Remove(beginIndex, afterMarker + toAdd.Length);
             double newValue = addToShift + values[toAdd][arrayIndex];
-            codeLine = codeLine.Insert(beginIndex, newValue.ToString("0.0##", System.Globalization.CultureInfo.InvariantCulture)); //NC-Code
+            codeLine = codeLine.Insert(beginIndex, newValue.ToString("0.0##", FrmSetData.getMyDblNumberFormatInfo())); //NC-Code
             #endregion
             return codeLine;
         }
