@@ -56,10 +56,11 @@ namespace FCPostTool
                 MessageBox.Show("Der NC-Code für das Schreiben der Nullpunkte wurde nicht gefunden");
                 return;
             }
-            IMFDocument Doc2 = (IMFDocument)Doc; //check if null done in PostToolControl
+            IMFDocument Doc2 = (IMFDocument)Doc; //null if there is no Document: then no MF-Zero-Point is known and the lines stay as they are
 
             ///using a Dictionary to get a list of all MF-Zero-Points
-            Dictionary<string, double[]> MFZeroPointDict = new Dictionary<string, double[]>(Doc2.Setups.Count);
+            Dictionary<string, double[]> MFZeroPointDict = new Dictionary<string, double[]>(Doc2 == null ? 0 : Doc2.Setups.Count);
+            if (Doc2 != null)
             foreach (IMFSetup Setup in Doc2.Setups)
             {
                 double[] xyz = new double[3];
@@ -106,7 +107,7 @@ namespace FCPostTool
             string endMarker = "shiftVal";
             while (((codeLine = fsNcFile.ReadLine()) != null) && (!errorInProcessing))
             {
-                if (codeLine.Contains(searchString))
+                if (codeLine.Contains(searchString) && Doc2 != null)
                 {
                     while (codeLine.Contains(searchString))
                     {
